@@ -264,7 +264,10 @@ namespace WindowsApplication1
 		private void Button4_Click(System.Object sender, System.EventArgs e)
 		{
 			string InputURL = Interaction.InputBox("ファイルのURLを入力してください");
-			AxWindowsMediaPlayer1.URL = InputURL;
+			if (InputURL != "")
+			{
+				AxWindowsMediaPlayer1.URL = InputURL;
+			}
 
 
 		}

@@ -28,8 +28,7 @@ namespace WindowsApplication1
 			Assert.Equal("stop \n", Output.ToString());
 		}
 
-		[Fact]
-		public void OpenHandsTypedUrlToPlayer()
+		private void Open(string Typed)
 		{
 			Timer Answer = new Timer();
 			Answer.Tick += (sender, e) =>
@@ -43,7 +42,7 @@ namespace WindowsApplication1
 						{
 							if (Field is TextBox)
 							{
-								Field.Text = "file:///tmp/a.mp3";
+								Field.Text = Typed;
 							}
 						}
 						((Button)Box.AcceptButton).PerformClick();
@@ -53,6 +52,14 @@ namespace WindowsApplication1
 			};
 			Answer.Start();
 			Form.Button4.PerformClick();
+		}
+
+		[Fact]
+		public void OpenHandsTypedUrlToPlayerAndKeepsItWhenLeftEmpty()
+		{
+			Open("file:///tmp/a.mp3");
+			Assert.Equal("file:///tmp/a.mp3", Form.AxWindowsMediaPlayer1.URL);
+			Open("");
 			Assert.Equal("file:///tmp/a.mp3", Form.AxWindowsMediaPlayer1.URL);
 		}
 
