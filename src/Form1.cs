@@ -58,12 +58,12 @@ namespace WindowsApplication1
 			{
 				if (_Button1 != null)
 				{
-					_Button1.Click -= Button1_Click_1;
+					_Button1.Click -= Button1_Click;
 				}
 				_Button1 = value;
 				if (_Button1 != null)
 				{
-					_Button1.Click += Button1_Click_1;
+					_Button1.Click += Button1_Click;
 				}
 			}
 		}
@@ -229,7 +229,7 @@ namespace WindowsApplication1
 			ResumeLayout(false);
 		}
 
-		private void Button1_Click_1(System.Object sender, System.EventArgs e)
+		private void Button1_Click(System.Object sender, System.EventArgs e)
 		{
 			if (Button1.Text == "→")
 			{
