@@ -39,13 +39,7 @@ namespace WindowsApplication1
 			[System.Diagnostics.DebuggerStepThrough()]get { return _AxWindowsMediaPlayer1; }
 			[System.Diagnostics.DebuggerStepThrough(), MethodImpl(MethodImplOptions.Synchronized)]set
 			{
-				if (_AxWindowsMediaPlayer1 != null)
-				{
-				}
 				_AxWindowsMediaPlayer1 = value;
-				if (_AxWindowsMediaPlayer1 != null)
-				{
-				}
 			}
 		}
 
@@ -75,13 +69,7 @@ namespace WindowsApplication1
 			[System.Diagnostics.DebuggerStepThrough()]get { return _PictureBox1; }
 			[System.Diagnostics.DebuggerStepThrough(), MethodImpl(MethodImplOptions.Synchronized)]set
 			{
-				if (_PictureBox1 != null)
-				{
-				}
 				_PictureBox1 = value;
-				if (_PictureBox1 != null)
-				{
-				}
 			}
 		}
 
